@@ -27,7 +27,6 @@ namespace ASP
 
         public void Session_Start(object sender, EventArgs e)
         {
-            DailyVisits objLog;
             Application.Lock();
             try
             {
@@ -37,8 +36,7 @@ namespace ASP
             {
                 Application.UnLock();
             }
-            objLog = new DailyVisits();
-            objLog.Log();
+            new DailyVisits().Log();
         }
 
         public void Session_End(object sender, EventArgs e)
